@@ -1,6 +1,9 @@
 #pragma warning disable 1591
 
 namespace CA.Localization.Locales {
+    using System;
+    
+    
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
@@ -49,18 +52,27 @@ namespace CA.Localization.Locales {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to О программе....
+        /// </summary>
         public static string AppVersionInfo_About {
             get {
                 return ResourceManager.GetString("AppVersionInfo_About", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Ok.
+        /// </summary>
         public static string AppVersionInfo_btnOkay_Text {
             get {
                 return ResourceManager.GetString("AppVersionInfo_btnOkay_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to (лого).
+        /// </summary>
         public static string AppVersionInfo_lblCompanyName_Text {
             get {
                 return ResourceManager.GetString("AppVersionInfo_lblCompanyName_Text", resourceCulture);
@@ -73,30 +85,48 @@ namespace CA.Localization.Locales {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Conway&apos;s Automaton.
+        /// </summary>
         public static string AppVersionInfo_lblProductName_Text {
             get {
                 return ResourceManager.GetString("AppVersionInfo_lblProductName_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Версия: .
+        /// </summary>
         public static string AppVersionInfo_lblVersion_Text {
             get {
                 return ResourceManager.GetString("AppVersionInfo_lblVersion_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to О программе....
+        /// </summary>
         public static string AppVersionInfo_Text {
             get {
                 return ResourceManager.GetString("AppVersionInfo_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to STXF = student textbook edition fork for free use in trade secret, development, scientia, research, educational purpose. Especialy, demography model of livity is required in DEMOS XXI CENTURY!
+        ///Supported OS:WinXP, Win7 32/64, DE Plasma 4. Achtung! MacOSX has compile incompatibility.
+        /// 
+        ///Для запуска наберите следующую комбинацию клавиш: Ctrl+Alt+Shift+V
+        /// </summary>
         public static string AppVersionInfo_txbDescription_Text {
             get {
                 return ResourceManager.GetString("AppVersionInfo_txbDescription_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Version: 
+        /// </summary>
         public static string AppVersionInfo_Version {
             get {
                 return ResourceManager.GetString("AppVersionInfo_Version", resourceCulture);
@@ -115,120 +145,180 @@ namespace CA.Localization.Locales {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Окончание вычислений.
+        /// </summary>
         public static string CellFieldUI_AllCompliteBox_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_AllCompliteBox_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Переход на ?? поколение является последним.
+        /// </summary>
         public static string CellFieldUI_AllCompliteBox_Title {
             get {
                 return ResourceManager.GetString("CellFieldUI_AllCompliteBox_Title", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Ускорить.
+        /// </summary>
         public static string CellFieldUI_btnAccelerate_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_btnAccelerate_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Применить настройки.
+        /// </summary>
         public static string CellFieldUI_btnApplyemulatorRules_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_btnApplyemulatorRules_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Очистить все матрицы (начать все сначала).
+        /// </summary>
         public static string CellFieldUI_btnClearAllMatrices_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_btnClearAllMatrices_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Очистить.
+        /// </summary>
         public static string CellFieldUI_btnClearSelectedPlane_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_btnClearSelectedPlane_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Редактировать.
+        /// </summary>
         public static string CellFieldUI_btnDisplayContent_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_btnDisplayContent_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Выход.
+        /// </summary>
         public static string CellFieldUI_btnExit_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_btnExit_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Перейти на следующее поколение.
+        /// </summary>
         public static string CellFieldUI_btnGoToNextGeneration_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_btnGoToNextGeneration_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Гистограмма.
+        /// </summary>
         public static string CellFieldUI_btnMakeGistogramma_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_btnMakeGistogramma_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Вычислить showGraph.
+        /// </summary>
         public static string CellFieldUI_btnShowGraph_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_btnShowGraph_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Замедлить.
+        /// </summary>
         public static string CellFieldUI_btnSlowDown_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_btnSlowDown_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Пауза.
+        /// </summary>
         public static string CellFieldUI_btnStart_Stop_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_btnStart_Stop_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Старт!.
+        /// </summary>
         public static string CellFieldUI_btnStart_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_btnStart_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Старт.
+        /// </summary>
         public static string CellFieldUI_btnStartGenerateRandomPattern_Start {
             get {
                 return ResourceManager.GetString("CellFieldUI_btnStartGenerateRandomPattern_Start", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Стоп.
+        /// </summary>
         public static string CellFieldUI_btnStartGenerateRandomPattern_Stop {
             get {
                 return ResourceManager.GetString("CellFieldUI_btnStartGenerateRandomPattern_Stop", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Заполнить рандомно.
+        /// </summary>
         public static string CellFieldUI_btnStartGenerateRandomPattern_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_btnStartGenerateRandomPattern_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Установить старт.
+        /// </summary>
         public static string CellFieldUI_btnStartPoint_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_btnStartPoint_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Поменять матрицы местами.
+        /// </summary>
         public static string CellFieldUI_btnSwapMatrices_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_btnSwapMatrices_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Меню камеры.
+        /// </summary>
         public static string CellFieldUI_camOptions_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_camOptions_Text", resourceCulture);
@@ -241,390 +331,585 @@ namespace CA.Localization.Locales {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Размер клетки.
+        /// </summary>
         public static string CellFieldUI_gbCellsSize_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_gbCellsSize_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Местоположение поля.
+        /// </summary>
         public static string CellFieldUI_gbFieldLocation_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_gbFieldLocation_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Генерация рандомной популяции.
+        /// </summary>
         public static string CellFieldUI_gbGenerateRandomPattern_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_gbGenerateRandomPattern_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Графики.
+        /// </summary>
         public static string CellFieldUI_gbGraphs_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_gbGraphs_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Рождение.
+        /// </summary>
         public static string CellFieldUI_gbIntervalForBirth_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_gbIntervalForBirth_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Продолжительность жизни.
+        /// </summary>
         public static string CellFieldUI_gbLifeDuration_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_gbLifeDuration_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Сообщения.
+        /// </summary>
         public static string CellFieldUI_gbMessage_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_gbMessage_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Показываемые массивы.
+        /// </summary>
         public static string CellFieldUI_gbPlanesToShow_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_gbPlanesToShow_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Параметры хищников.
+        /// </summary>
         public static string CellFieldUI_gbPredatorsConf_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_gbPredatorsConf_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Активная матрица.
+        /// </summary>
         public static string CellFieldUI_gbSelectPlane_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_gbSelectPlane_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Автоматические переходы.
+        /// </summary>
         public static string CellFieldUI_gpbAutoTransitions_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_gpbAutoTransitions_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Размер клетки.
+        /// </summary>
         public static string CellFieldUI_lblCellsSize_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_lblCellsSize_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Конфигурация эмулятора.
+        /// </summary>
         public static string CellFieldUI_lblEmulatorConfiguration_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_lblEmulatorConfiguration_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Травоядные.
+        /// </summary>
         public static string CellFieldUI_lblHerbivorous_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_lblHerbivorous_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Хищники.
+        /// </summary>
         public static string CellFieldUI_lblPredators_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_lblPredators_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Скорость.
+        /// </summary>
         public static string CellFieldUI_lblSpeed_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_lblSpeed_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to OK.
+        /// </summary>
         public static string CellFieldUI_ok_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_ok_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Поколение.
+        /// </summary>
         public static string CellFieldUI_rbPlane0_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_rbPlane0_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Активировано.
+        /// </summary>
         public static string CellFieldUI_rbPlane1_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_rbPlane1_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Комплексное.
+        /// </summary>
         public static string CellFieldUI_rbPlane2_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_rbPlane2_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Лимитир.
+        /// </summary>
         public static string CellFieldUI_rbPlane3_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_rbPlane3_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Пробивка.
+        /// </summary>
         public static string CellFieldUI_rbPlane8_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_rbPlane8_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Форма.
+        /// </summary>
         public static string CellFieldUI_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Аналитика.
+        /// </summary>
         public static string CellFieldUI_tpAnalytics_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_tpAnalytics_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Демография.
+        /// </summary>
         public static string CellFieldUI_tpDemography_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_tpDemography_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Опции поля.
+        /// </summary>
         public static string CellFieldUI_tpFieldOptions_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_tpFieldOptions_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Главное управление.
+        /// </summary>
         public static string CellFieldUI_tpMainControlBox_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_tpMainControlBox_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Очистить рабочую матрицу.
+        /// </summary>
         public static string CellFieldUI_tsbClearSelectedPlane_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsbClearSelectedPlane_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Очистить.
+        /// </summary>
         public static string CellFieldUI_tsbClearSelectedPlane_ToolTipText {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsbClearSelectedPlane_ToolTipText", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Сделать комлексное вычисление.
+        /// </summary>
         public static string CellFieldUI_tsbDoTransition_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsbDoTransition_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Комплекс.
+        /// </summary>
         public static string CellFieldUI_tsbDoTransition_ToolTipText {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsbDoTransition_ToolTipText", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Сохранить результаты в файл.
+        /// </summary>
         public static string CellFieldUI_tsbsaveResultsToFile_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsbsaveResultsToFile_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Сохранить.
+        /// </summary>
         public static string CellFieldUI_tsbsaveResultsToFile_ToolTipText {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsbsaveResultsToFile_ToolTipText", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Выбрать правила игры.
+        /// </summary>
         public static string CellFieldUI_tsbSelectRules_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsbSelectRules_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Найти предшественника.
+        /// </summary>
         public static string CellFieldUI_tsbSelectRules_ToolTipText {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsbSelectRules_ToolTipText", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Установить старт.
+        /// </summary>
         public static string CellFieldUI_tsbSetStartPoint_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsbSetStartPoint_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Старт закольцовывает рабочую матрицу(начинает все сначала).
+        /// </summary>
         public static string CellFieldUI_tsbSetStartPoint_ToolTipText {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsbSetStartPoint_ToolTipText", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to О программе....
+        /// </summary>
         public static string CellFieldUI_tsmiAboutApp_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsmiAboutApp_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Дополнительные операции с полем.
+        /// </summary>
         public static string CellFieldUI_tsmiAdditionalFieldOptions_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsmiAdditionalFieldOptions_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Постройка гистограммы.
+        /// </summary>
         public static string CellFieldUI_tsmiBuildHistogram_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsmiBuildHistogram_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Проверить версию программы....
+        /// </summary>
         public static string CellFieldUI_tsmiCheckNewVersion_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsmiCheckNewVersion_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Построение графика распределения.
+        /// </summary>
         public static string CellFieldUI_tsmiCreateGraph_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsmiCreateGraph_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Конфигурации по умолчанию.
+        /// </summary>
         public static string CellFieldUI_tsmiDefaultConfigurations_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsmiDefaultConfigurations_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Функции.
+        /// </summary>
         public static string CellFieldUI_tsmiExec_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsmiExec_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Категории справки.
+        /// </summary>
         public static string CellFieldUI_tsmiHelpCategory_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsmiHelpCategory_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Выбрать язык.
+        /// </summary>
         public static string CellFieldUI_tsmiSelectLanguage_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsmiSelectLanguage_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Выбор правил игры.
+        /// </summary>
         public static string CellFieldUI_tsmiSetRules_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsmiSetRules_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Просмотреть помощь....
+        /// </summary>
         public static string CellFieldUI_tsmiViewHelp_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsmiViewHelp_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Статус.
+        /// </summary>
         public static string CellFieldUI_tsslTransitionStatus_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_tsslTransitionStatus_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Выход.
+        /// </summary>
         public static string CellFieldUI_выходToolStripMenuItem_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_выходToolStripMenuItem_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Загрузить из файла.
+        /// </summary>
         public static string CellFieldUI_загрузитьИзФайлаToolStripMenuItem_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_загрузитьИзФайлаToolStripMenuItem_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Новое поле.....
+        /// </summary>
         public static string CellFieldUI_новоеПолеToolStripMenuItem_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_новоеПолеToolStripMenuItem_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Перейти на ХХХ-поколингь.....
+        /// </summary>
         public static string CellFieldUI_перейтиНаХХХПоколіньToolStripMenuItem_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_перейтиНаХХХПоколіньToolStripMenuItem_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Сохранить в файл.
+        /// </summary>
         public static string CellFieldUI_сохранитьВФайлToolStripMenuItem_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_сохранитьВФайлToolStripMenuItem_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Файл.
+        /// </summary>
         public static string CellFieldUI_файлToolStripMenuItem_Text {
             get {
                 return ResourceManager.GetString("CellFieldUI_файлToolStripMenuItem_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Гистограмма.
+        /// </summary>
         public static string Diagramme_lblCellsCount_Text {
             get {
                 return ResourceManager.GetString("Diagramme_lblCellsCount_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Поколение-.
+        /// </summary>
         public static string Diagramme_lblGeneration_Text {
             get {
                 return ResourceManager.GetString("Diagramme_lblGeneration_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Графики.
+        /// </summary>
         public static string Diagramme_Text {
             get {
                 return ResourceManager.GetString("Diagramme_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Легенда.
+        /// </summary>
         public static string Diagramme_tsmiLegend_Text {
             get {
                 return ResourceManager.GetString("Diagramme_tsmiLegend_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Ok.
+        /// </summary>
         public static string GistogrammaOfCurrentPlane_btnOkay_Text {
             get {
                 return ResourceManager.GetString("GistogrammaOfCurrentPlane_btnOkay_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Клеток.
+        /// </summary>
         public static string GistogrammaOfCurrentPlane_lblCells_Text {
             get {
                 return ResourceManager.GetString("GistogrammaOfCurrentPlane_lblCells_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Количество.
+        /// </summary>
         public static string GistogrammaOfCurrentPlane_lblCount_Text {
             get {
                 return ResourceManager.GetString("GistogrammaOfCurrentPlane_lblCount_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Гистограмма.
+        /// </summary>
         public static string GistogrammaOfCurrentPlane_lblGistogrammaView_Text {
             get {
                 return ResourceManager.GetString("GistogrammaOfCurrentPlane_lblGistogrammaView_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Активного поля является.
+        /// </summary>
         public static string GistogrammaOfCurrentPlane_lblOfActive_Text {
             get {
                 return ResourceManager.GetString("GistogrammaOfCurrentPlane_lblOfActive_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Плодовитость с учетом пространственных характеристик.
+        /// </summary>
         public static string GistogrammaOfCurrentPlane_Text {
             get {
                 return ResourceManager.GetString("GistogrammaOfCurrentPlane_Text", resourceCulture);
@@ -661,6 +946,9 @@ namespace CA.Localization.Locales {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Анти-червь.
+        /// </summary>
         public static string Rules_AntiWorm_Name {
             get {
                 return ResourceManager.GetString("Rules_AntiWorm_Name", resourceCulture);
@@ -673,6 +961,9 @@ namespace CA.Localization.Locales {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Бэнкс.
+        /// </summary>
         public static string Rules_BenksComp_Name {
             get {
                 return ResourceManager.GetString("Rules_BenksComp_Name", resourceCulture);
@@ -685,6 +976,9 @@ namespace CA.Localization.Locales {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Демографиа.
+        /// </summary>
         public static string Rules_Demographiya_Name {
             get {
                 return ResourceManager.GetString("Rules_Demographiya_Name", resourceCulture);
@@ -697,6 +991,9 @@ namespace CA.Localization.Locales {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Дендрит.
+        /// </summary>
         public static string Rules_Dendrit_Name {
             get {
                 return ResourceManager.GetString("Rules_Dendrit_Name", resourceCulture);
@@ -709,6 +1006,9 @@ namespace CA.Localization.Locales {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to GM-Gas.
+        /// </summary>
         public static string Rules_GM_GAS_Name {
             get {
                 return ResourceManager.GetString("Rules_GM_GAS_Name", resourceCulture);
@@ -721,6 +1021,9 @@ namespace CA.Localization.Locales {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Гринберга-Гастингса.
+        /// </summary>
         public static string Rules_GreenbergEndGastings_Name {
             get {
                 return ResourceManager.GetString("Rules_GreenbergEndGastings_Name", resourceCulture);
@@ -733,6 +1036,9 @@ namespace CA.Localization.Locales {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Гармонічний осцилятор.
+        /// </summary>
         public static string Rules_HarmonicOscillator_Name {
             get {
                 return ResourceManager.GetString("Rules_HarmonicOscillator_Name", resourceCulture);
@@ -745,6 +1051,9 @@ namespace CA.Localization.Locales {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Наивная диффузия.
+        /// </summary>
         public static string Rules_Naiv_Deffusion_Name {
             get {
                 return ResourceManager.GetString("Rules_Naiv_Deffusion_Name", resourceCulture);
@@ -757,6 +1066,9 @@ namespace CA.Localization.Locales {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Флип четности.
+        /// </summary>
         public static string Rules_ParityFlip_Name {
             get {
                 return ResourceManager.GetString("Rules_ParityFlip_Name", resourceCulture);
@@ -769,6 +1081,9 @@ namespace CA.Localization.Locales {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Примитивная диффузия.
+        /// </summary>
         public static string Rules_Primitiv_Deffusion_Name {
             get {
                 return ResourceManager.GetString("Rules_Primitiv_Deffusion_Name", resourceCulture);
@@ -781,6 +1096,9 @@ namespace CA.Localization.Locales {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Rac.
+        /// </summary>
         public static string Rules_Rac_Name {
             get {
                 return ResourceManager.GetString("Rules_Rac_Name", resourceCulture);
@@ -793,6 +1111,9 @@ namespace CA.Localization.Locales {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Силверман.
+        /// </summary>
         public static string Rules_Silverman_Name {
             get {
                 return ResourceManager.GetString("Rules_Silverman_Name", resourceCulture);
@@ -805,6 +1126,9 @@ namespace CA.Localization.Locales {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Тайм Туннель.
+        /// </summary>
         public static string Rules_Time_Tunnel_Name {
             get {
                 return ResourceManager.GetString("Rules_Time_Tunnel_Name", resourceCulture);
@@ -817,18 +1141,27 @@ namespace CA.Localization.Locales {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to TM-GAS.
+        /// </summary>
         public static string Rules_TM_GAS_Name {
             get {
                 return ResourceManager.GetString("Rules_TM_GAS_Name", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Пользовательские правила.
+        /// </summary>
         public static string Rules_UserOptions_Description {
             get {
                 return ResourceManager.GetString("Rules_UserOptions_Description", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Пользовательские.
+        /// </summary>
         public static string Rules_UserOptions_Name {
             get {
                 return ResourceManager.GetString("Rules_UserOptions_Name", resourceCulture);
@@ -841,108 +1174,162 @@ namespace CA.Localization.Locales {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Вишняков.
+        /// </summary>
         public static string Rules_VishnaksOptions_Name {
             get {
                 return ResourceManager.GetString("Rules_VishnaksOptions_Name", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Bitmap files (*.bmp) | *.bmp.
+        /// </summary>
         public static string SaveFileDlg_Filter {
             get {
                 return ResourceManager.GetString("SaveFileDlg_Filter", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Rules applied via your own file.
+        /// </summary>
         public static string SelectedRules {
             get {
                 return ResourceManager.GetString("SelectedRules", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Готово.
+        /// </summary>
         public static string SelectRules_btnOkay_Text {
             get {
                 return ResourceManager.GetString("SelectRules_btnOkay_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Выбрать правила игры.
+        /// </summary>
         public static string SelectRules_gbSelectRules_Text {
             get {
                 return ResourceManager.GetString("SelectRules_gbSelectRules_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Рождение:.
+        /// </summary>
         public static string SelectRules_lblBirthRules_Text {
             get {
                 return ResourceManager.GetString("SelectRules_lblBirthRules_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Выживание:.
+        /// </summary>
         public static string SelectRules_lblSurvivalRules_Text {
             get {
                 return ResourceManager.GetString("SelectRules_lblSurvivalRules_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Выбор.
+        /// </summary>
         public static string SelectRules_Text {
             get {
                 return ResourceManager.GetString("SelectRules_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Принять.
+        /// </summary>
         public static string TuningOfTheField_btnAgree_Text {
             get {
                 return ResourceManager.GetString("TuningOfTheField_btnAgree_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Отменить.
+        /// </summary>
         public static string TuningOfTheField_btnCancel_Text {
             get {
                 return ResourceManager.GetString("TuningOfTheField_btnCancel_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Не отображать внутренние границы.
+        /// </summary>
         public static string TuningOfTheField_chbDontShowInnerBorders_Text {
             get {
                 return ResourceManager.GetString("TuningOfTheField_chbDontShowInnerBorders_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Опции.
+        /// </summary>
         public static string TuningOfTheField_gbOptions_Text {
             get {
                 return ResourceManager.GetString("TuningOfTheField_gbOptions_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Размер клетки (px):.
+        /// </summary>
         public static string TuningOfTheField_lblCellSize_Text {
             get {
                 return ResourceManager.GetString("TuningOfTheField_lblCellSize_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Размер поля (клеток по ширине и высоте):.
+        /// </summary>
         public static string TuningOfTheField_lblFieldSize_Text {
             get {
                 return ResourceManager.GetString("TuningOfTheField_lblFieldSize_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Выбор размера поля....
+        /// </summary>
         public static string TuningOfTheField_MainText {
             get {
                 return ResourceManager.GetString("TuningOfTheField_MainText", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Выбор размера поля.
+        /// </summary>
         public static string TuningOfTheField_Text {
             get {
                 return ResourceManager.GetString("TuningOfTheField_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Не могу проверить обновления. Проверьте интернет соединение или повторите позже??.
+        /// </summary>
         public static string Updater_ErrorMessage_Text {
             get {
                 return ResourceManager.GetString("Updater_ErrorMessage_Text", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Ошибка соединения.
+        /// </summary>
         public static string Updater_ErrorMessage_Title {
             get {
                 return ResourceManager.GetString("Updater_ErrorMessage_Title", resourceCulture);
@@ -955,18 +1342,27 @@ namespace CA.Localization.Locales {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Текущая версия является актуальной.
+        /// </summary>
         public static string Updater_Update_NotAvailable {
             get {
                 return ResourceManager.GetString("Updater_Update_NotAvailable", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Обновление.
+        /// </summary>
         public static string Updater_Update_Title {
             get {
                 return ResourceManager.GetString("Updater_Update_Title", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Доступно новое обновление. Загрузить и установить новую версию?.
+        /// </summary>
         public static string Updater_UpdateMessage {
             get {
                 return ResourceManager.GetString("Updater_UpdateMessage", resourceCulture);
